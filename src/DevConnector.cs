@@ -51,8 +51,13 @@ public class
 	{
 		string	url = string.Empty;
 
+#if UNITY_IOS
+		// iOSのとき
+		url = WebViewURL_iOS;
+#else
 		// Androidのとき
 		url = "https://play.google.com/store/apps/developer?id=" + Android_DevID;
+#endif
 
 		if( url != string.Empty ){
 			Application.OpenURL( url );
